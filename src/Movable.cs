@@ -59,10 +59,6 @@ public class Movable : MonoBehaviour
 
     void Relocate()
     {
-        // Each relocation moves further than the last: starting at 10, the object jumps 12, then
-        // 14.
-        nextDistance += 2;
-
         transform.position += Vector3.right * nextDistance;
     }
 }
