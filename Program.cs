@@ -7,11 +7,12 @@ player.speed = 2;
 Movable recycled = new GameObject().AddComponent<Movable>();
 recycled.bMustRelocate = true;
 recycled.nextDistance = 10;
-Movable switchedOff = new GameObject().AddComponent<Movable>();
 gameMode.boundariesLeft = new Vector3 { x = -3 };
+player.SendMessage("Update");
+gameMode.BeginGame();
+Movable switchedOff = new GameObject().AddComponent<Movable>();
 for (int frame = 0; frame < 7; frame++)
 {
-    player.SendMessage("Update");
-    if (frame == 0) gameMode.BeginGame();
     Console.WriteLine($"{recycled.transform.position.x} {switchedOff.transform.position.x}");
+    player.SendMessage("Update");
 }

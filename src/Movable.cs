@@ -16,6 +16,7 @@ public class Movable : MonoBehaviour
         if (Singleton<GameMode>.Instance)
         {
             leftBorder = Singleton<GameMode>.Instance.boundariesLeft.x;
+            bHasBegun = Singleton<GameMode>.Instance.bHasBegun;
         }
         PlayerController.OnPlayerMove += GameMode_OnPlayerMove;
         GameMode.OnGameBegin += GameMode_OnGameBegin;
